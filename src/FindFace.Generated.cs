@@ -9,13 +9,13 @@
 #pragma warning disable 3016 // Disable "CS3016 Arrays as attribute arguments is not CLS-compliant"
 #pragma warning disable 8601 // Disable "CS8601 Possible null reference assignment."
 
-using System = global::System;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Runtime.Serialization;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     using System.Reflection;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.7.1.0 (NJsonSchema v11.6.1.0 (Newtonsoft.Json v13.0.0.0))")]

@@ -1,5 +1,4 @@
 using Mitevex.ApiClient.Abstractions;
-using System = global::System;
 using Microsoft.Extensions.DependencyInjection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -14,6 +13,7 @@ using System.Threading.Tasks;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     public partial class FindFaceApiClient : IFindFaceApiClient
     {
         /// <returns>OK</returns>

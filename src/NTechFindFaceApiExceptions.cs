@@ -17,10 +17,10 @@
 
 #region NSwag v14.7.1.0 (NJsonSchema v11.6.1.0 (Newtonsoft.Json v13.0.0.0))
 
-using System = global::System;
 
 
 namespace Mitevex.ApiClient.NTechLab.FindFace {
+    using System = global::System;
 
     using global::System.Linq;
     using global::System.Text.Json;

@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     #pragma warning disable 8603 // Possible null reference return.
     #pragma warning disable 8618 // Non-nullable field must contain a non-null value when exiting constructor. Consider declaring as nullable.
     #pragma warning disable 8625 // Cannot convert null to 'bool' because it is a non-nullable value type.

@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     /// <summary>
     /// CustomReport serializer for creating and updating objects.   Extended with file types and report type.
     /// </summary>

@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     /// <summary>
     /// Line serializer for creating and updating objects.   Extended with &quot;attributes&quot;, &quot;ab_name&quot;, &quot;ab_attributes&quot;, &quot;ba_name&quot;, &quot;ba_attributes&quot; fields.
     /// </summary>

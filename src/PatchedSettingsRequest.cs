@@ -1,7 +1,7 @@
-using System = global::System;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     /// <summary>
     /// Settings serializer - general settings with update support.   Extended with advanced settings like &quot;ignore_unmatched&quot;, &quot;thumbnail_jpeg_quality&quot;, &quot;face_events_max_matched_age&quot;, &quot;face_events_max_unmatched_age&quot;, &quot;face_events_max_fullframe_matched_age&quot;, &quot;face_events_max_fullframe_unmatched_age&quot;, &quot;face_cluster_events_max_age&quot;, &quot;face_cluster_events_keep_best_max_age&quot;, &quot;car_events_max_matched_age&quot;, &quot;car_events_max_unmatched_age&quot;, &quot;car_events_max_fullframe_matched_age&quot;, &quot;car_events_max_fullframe_unmatched_age&quot;, &quot;car_cluster_events_max_age&quot;, &quot;car_cluster_events_keep_best_max_age&quot;, &quot;body_events_max_matched_age&quot;, &quot;body_events_max_unmatched_age&quot;, &quot;body_events_max_fullframe_matched_age&quot;, &quot;body_events_max_fullframe_unmatched_age&quot;, &quot;body_cluster_events_max_age&quot;, &quot;body_cluster_events_keep_best_max_age&quot; fields.
     /// </summary>

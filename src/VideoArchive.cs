@@ -1,4 +1,3 @@
-using System = global::System;
 
 #nullable enable
 
@@ -7,6 +6,7 @@ using System = global::System;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     /// <summary>
     /// Video archive model
     /// </summary>

@@ -1,4 +1,3 @@
-using System = global::System;
 
 #nullable enable
 
@@ -7,6 +6,7 @@ using System = global::System;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace
 {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.7.1.0 (NJsonSchema v11.6.1.0 (Newtonsoft.Json v13.0.0.0))")]
     public class VmsCleanupSettings
     {
