@@ -1,0 +1,3 @@
+using RecognitionServer;
+
+await ServerApp.Create(args).RunAsync();
