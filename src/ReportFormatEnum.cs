@@ -6,6 +6,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
     /// Report format
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.7.1.0 (NJsonSchema v11.6.1.0 (Newtonsoft.Json v13.0.0.0))")]
+    [System.Text.Json.Serialization.JsonConverter(typeof(System.Text.Json.Serialization.JsonStringEnumConverter<ReportFormatEnum>))]
     public enum ReportFormatEnum
     {
         [System.Text.Json.Serialization.JsonStringEnumMemberName("xls")]
