@@ -604,6 +604,24 @@ namespace Mitevex.ApiClient.NTechLab.FindFace {
         [JsonStringEnumMemberName("online")]
         Online = 2,
     }
+
+    /// <summary>The server answered with a status the operation does not expect, or with a body that could not be read.</summary>
+    public class ApiException : System.Exception
+    {
+        public ApiException(string message, int statusCode, string? response, System.Collections.Generic.IReadOnlyDictionary<string, System.Collections.Generic.IEnumerable<string>> headers, System.Exception? innerException)
+            : base(message + " Status: " + statusCode + ". Response: " + (response ?? "(null)"), innerException)
+        {
+            StatusCode = statusCode;
+            Response = response;
+            Headers = headers;
+        }
+
+        public int StatusCode { get; }
+
+        public string? Response { get; }
+
+        public System.Collections.Generic.IReadOnlyDictionary<string, System.Collections.Generic.IEnumerable<string>> Headers { get; }
+    }
 }
 
 #pragma warning restore 108

@@ -6,7 +6,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace.Tests;
 /// <summary>A loopback HTTP listener that answers each request with a handler and records what it got.</summary>
 internal sealed class LocalListener : IDisposable
 {
-    public sealed record Received(string Method, string PathAndQuery, string? Authorization, string? ContentType, string Body);
+    public sealed record Received(string Method, string PathAndQuery, string? Authorization, string? Accept, string? ContentType, string Body);
 
     private readonly HttpListener _listener = new();
     private readonly Func<Received, (int Status, string Body)> _handler;
@@ -47,6 +47,7 @@ internal sealed class LocalListener : IDisposable
                 context.Request.HttpMethod,
                 context.Request.Url!.PathAndQuery,
                 context.Request.Headers["Authorization"],
+                context.Request.Headers["Accept"],
                 context.Request.ContentType,
                 await reader.ReadToEndAsync());
             lock (Requests)
