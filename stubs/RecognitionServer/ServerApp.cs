@@ -20,7 +20,7 @@ public static class ServerApp
         var clientSecret = app.Configuration["ClientSecret"] ?? "secret";
         var lifetime = TimeSpan.FromSeconds(app.Configuration.GetValue("TokenLifetimeSeconds", 3600));
         var tokens = new ConcurrentDictionary<string, DateTimeOffset>();
-        var store = new Store();
+        var store = new Store(clientId, (app.Configuration["OnvifHosts"] ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries));
 
         string? CallingToken(HttpRequest request) =>
             AuthenticationHeaderValue.TryParse(request.Headers.Authorization, out var header)
@@ -61,7 +61,7 @@ public static class ServerApp
                 return Store.Detail(StatusCodes.Status401Unauthorized, "Invalid credentials.");
             }
 
-            var body = await Store.ReadFieldsAsync(request);
+            var body = await store.ReadFieldsAsync(request);
             if (body?["uuid"] is null)
             {
                 return Store.Detail(StatusCodes.Status400BadRequest, "A JSON body with uuid is required.");
@@ -70,6 +70,7 @@ public static class ServerApp
             var token = Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(20));
             var expires = DateTimeOffset.UtcNow + lifetime;
             tokens[token] = expires;
+            store.OpenSession(body["uuid"]);
             return Results.Json(new JsonObject { ["token"] = token, ["token_expiration_datetime"] = expires.ToString("o") });
         });
 

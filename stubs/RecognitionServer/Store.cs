@@ -23,6 +23,26 @@ internal sealed class Store
     private readonly Dictionary<string, SortedDictionary<int, JsonObject>> _collections = [];
     private readonly Dictionary<string, int> _lastIds = [];
     private readonly Dictionary<string, JsonObject> _routes = [];
+    private readonly Dictionary<string, (byte[] Bytes, string ContentType)> _files = [];
+    private readonly string _user;
+
+    public Store(string user, IEnumerable<string> onvifHosts)
+    {
+        _user = user;
+        foreach (var host in onvifHosts)
+        {
+            Save("onvif-cameras", null, new JsonObject { ["host"] = host, ["port"] = 80 }, merge: false);
+        }
+    }
+
+    /// <summary>Records the session that a login opens.</summary>
+    public void OpenSession(JsonNode? uuid)
+    {
+        lock (_gate)
+        {
+            Save("sessions", null, new JsonObject { ["uuid"] = uuid?.DeepClone(), ["active"] = true, ["status"] = "online", ["user_name"] = _user }, merge: false);
+        }
+    }
 
     public async Task<IResult> HandleAsync(HttpRequest request)
     {
@@ -31,6 +51,14 @@ internal sealed class Store
         var name = parts is null ? null : string.Join('/', parts);
         var rest = segments[(parts?.Length ?? 0)..];
         var id = rest.Length > 0 && rest[0].All(char.IsAsciiDigit) ? rest[0] : null;
+
+        if (request.Method == "GET" && segments.Length > 0 && segments[0] == "uploads")
+        {
+            lock (_gate)
+            {
+                return _files.TryGetValue(request.Path.Value!, out var file) ? Results.Bytes(file.Bytes, file.ContentType) : NotFound();
+            }
+        }
 
         var fields = await ReadFieldsAsync(request);
         if (fields is null)
@@ -60,19 +88,25 @@ internal sealed class Store
                             ["results"] = new JsonArray(found.Select(item => item.DeepClone()).ToArray()),
                         });
                     case (0, _, "POST"):
-                        return Results.Json(Save(name, null, fields, merge: false), statusCode: StatusCodes.Status201Created);
+                        var saved = Create(name, fields);
+                        Audit("create", name, saved["id"]);
+                        return Results.Json(saved, statusCode: StatusCodes.Status201Created);
                     case (0, _, "DELETE"):
-                        var body = fields.Select(field => KeyValuePair.Create(field.Key, Texts(field.Value)));
+                        var body = fields.Select(field => KeyValuePair.Create(
+                            items.Values.Any(item => item.ContainsKey(field.Key)) || !field.Key.EndsWith('s') ? field.Key : field.Key[..^1],
+                            Texts(field.Value)));
                         foreach (var gone in items.Where(pair => Matches(pair.Value, body)).Select(pair => pair.Key).ToList())
                         {
                             items.Remove(gone);
+                            Audit("destroy", name, gone);
                         }
 
                         return Results.NoContent();
                     case (1, null, "GET") when rest[0] == "count":
                         return Results.Json(new JsonObject { ["count"] = Filter(items.Values, request.Query).Count() });
                     case (1, null, "POST") when rest[0] == "add":
-                        var created = Save(name, null, fields, merge: false);
+                        var created = AddEvent(name, fields);
+                        Audit("create", name, created["id"]);
                         return Results.Json(new JsonObject { ["events"] = new JsonArray(created) }, statusCode: StatusCodes.Status201Created);
                     case (1, not null, "GET" or "PUT" or "PATCH" or "DELETE"):
                         if (!TryFind(items, id, out var key, out var item))
@@ -80,16 +114,23 @@ internal sealed class Store
                             return NotFound();
                         }
 
+                        if (method == "GET")
+                        {
+                            return Results.Json(item.DeepClone());
+                        }
+
+                        Audit(method == "DELETE" ? "destroy" : method == "PUT" ? "update" : "partial_update", name, key);
                         if (method == "DELETE")
                         {
                             items.Remove(key);
                             return Results.NoContent();
                         }
 
-                        return Results.Json(method == "GET" ? item.DeepClone() : Save(name, key, fields, merge: method == "PATCH"));
+                        return Results.Json(Save(name, key, fields, merge: method == "PATCH"));
                 }
             }
 
+            var changes = (JsonObject)fields.DeepClone();
             foreach (var (key, values) in request.Query)
             {
                 fields[key] = Node(values);
@@ -98,14 +139,15 @@ internal sealed class Store
             JsonObject answer;
             if (name is not null && id is not null)
             {
-                if (!TryFind(Items(name), id, out _, out var item))
+                if (!TryFind(Items(name), id, out var key, out var item))
                 {
                     return NotFound();
                 }
 
-                if (fields["source_file_length"] is { } length && IsStream(request))
+                if (method != "GET")
                 {
-                    item["source_file_length"] = length.DeepClone();
+                    Merge(item, changes);
+                    Audit(rest[^1], name, key);
                 }
 
                 answer = Merge((JsonObject)item.DeepClone(), fields);
@@ -126,7 +168,7 @@ internal sealed class Store
 
     public static IResult Detail(int status, string detail) => Results.Json(new JsonObject { ["detail"] = detail }, statusCode: status);
 
-    public static async Task<JsonObject?> ReadFieldsAsync(HttpRequest request)
+    public async Task<JsonObject?> ReadFieldsAsync(HttpRequest request)
     {
         var fields = new JsonObject();
         if (request.HasFormContentType)
@@ -139,8 +181,13 @@ internal sealed class Store
 
             foreach (var files in form.Files.GroupBy(file => file.Name))
             {
-                var nodes = files.Select(file => (JsonNode)new JsonObject { ["name"] = file.FileName, ["length"] = file.Length }).ToArray();
-                fields[files.Key] = nodes.Length == 1 ? nodes[0] : new JsonArray(nodes);
+                var nodes = new List<JsonNode>();
+                foreach (var file in files)
+                {
+                    nodes.Add(await KeepFileAsync(request, file));
+                }
+
+                fields[files.Key] = nodes.Count == 1 ? nodes[0] : new JsonArray(nodes.ToArray());
             }
         }
         else if (IsStream(request))
@@ -195,7 +242,69 @@ internal sealed class Store
     private static IResult NotFound() => Detail(StatusCodes.Status404NotFound, "Not found.");
 
     private static JsonNode Node(StringValues values) =>
-        values.Count == 1 ? JsonValue.Create(values[0])! : new JsonArray(values.Select(value => (JsonNode?)JsonValue.Create(value)).ToArray());
+        values.Count == 1 ? Scalar(values[0]!) : new JsonArray(values.Select(value => (JsonNode?)Scalar(value!)).ToArray());
+
+    /// <summary>A form or query value as the JSON type it reads as: a number, true or false, a JSON object or array, else a string.</summary>
+    private static JsonNode Scalar(string value) =>
+        value.StartsWith('{') || value.StartsWith('[') ? Parse(value) ?? JsonValue.Create(value)
+        : long.TryParse(value, out var number) ? JsonValue.Create(number)
+        : double.TryParse(value, System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture, out var real) ? JsonValue.Create(real)
+        : bool.TryParse(value, out var flag) ? JsonValue.Create(flag)
+        : JsonValue.Create(value);
+
+    /// <summary>Keeps an uploaded file, served back at the URL that stands in its field.</summary>
+    private async Task<JsonNode> KeepFileAsync(HttpRequest request, IFormFile file)
+    {
+        using var bytes = new MemoryStream();
+        await file.CopyToAsync(bytes);
+        lock (_gate)
+        {
+            var path = $"/uploads/{_files.Count + 1}/{Uri.EscapeDataString(file.FileName)}";
+            _files[path] = (bytes.ToArray(), file.ContentType ?? "application/octet-stream");
+            return JsonValue.Create($"{request.Scheme}://{request.Host}{path}");
+        }
+    }
+
+    private void Audit(string action, string name, JsonNode? id) =>
+        Save("audit-logs", null, new JsonObject { ["action_type"] = action, ["object_type"] = name, ["object_id"] = Text(id), ["user_login"] = _user }, merge: false);
+
+    private void Audit(string action, string name, int id) => Audit(action, name, JsonValue.Create(id));
+
+    /// <summary>Stores a new item and the records that the server keeps beside it.</summary>
+    private JsonObject Create(string name, JsonObject fields)
+    {
+        var item = Save(name, null, fields, merge: false);
+        var link = name switch
+        {
+            "camera-groups" => ("permissions/camera-groups", "camera_group"),
+            "watch-lists" => ("permissions/watch-lists", "watch_list"),
+            "counters" => ("counter-records", "counter"),
+            _ => default,
+        };
+        if (link.Item1 is not null)
+        {
+            Save(link.Item1, null, new JsonObject { [link.Item2] = item["id"]!.DeepClone() }, merge: false);
+        }
+
+        return item;
+    }
+
+    /// <summary>Stores an event with the episode, cluster, cluster event, clusterization job, track and notification it opens.</summary>
+    private JsonObject AddEvent(string name, JsonObject fields)
+    {
+        var kind = name.Split('/')[1];
+        var camera = fields["camera"]?.DeepClone();
+        var episode = Save("episodes/humans", null, new JsonObject { ["cameras"] = new JsonArray(camera), ["events_count"] = 1, ["open"] = true }, merge: false)["id"]!;
+        var cluster = Save($"clusters/{kind}", null, new JsonObject { ["cameras"] = new JsonArray(camera?.DeepClone()), ["episodes"] = new JsonArray(episode.DeepClone()), ["events_count"] = 1 }, merge: false)["id"]!;
+        Save($"cluster-events/{kind}", null, new JsonObject { ["cluster"] = cluster.DeepClone(), ["camera"] = camera?.DeepClone(), ["episode"] = episode.DeepClone() }, merge: false);
+        Save("clusterization-jobs", null, new JsonObject { ["cluster"] = cluster.DeepClone() }, merge: false);
+        fields["episode"] = episode.DeepClone();
+        fields["matched_cluster"] = cluster.DeepClone();
+        var item = Save(name, null, fields, merge: false);
+        Save("tracks", null, new JsonObject { ["event_id"] = item["id"]!.DeepClone() }, merge: false);
+        Save("notifications", null, new JsonObject { ["event_id"] = item["id"]!.DeepClone(), ["active"] = true }, merge: false);
+        return item;
+    }
 
     private static JsonObject Merge(JsonObject target, JsonObject fields)
     {
@@ -205,6 +314,18 @@ internal sealed class Store
         }
 
         return target;
+    }
+
+    private static JsonNode? Parse(string json)
+    {
+        try
+        {
+            return JsonNode.Parse(json);
+        }
+        catch (JsonException)
+        {
+            return null;
+        }
     }
 
     private static string Text(JsonNode? node) =>
