@@ -87,7 +87,7 @@ internal sealed class Store
                             ["prev_page"] = null,
                             ["results"] = new JsonArray(found.Select(item => item.DeepClone()).ToArray()),
                         });
-                    case (0, _, "POST"):
+                    case (0, _, "POST") or (1, null, "POST") when rest.Length == 0 || rest[0] == "upload":
                         var saved = Create(name, fields);
                         Audit("create", name, saved["id"]);
                         return Results.Json(saved, statusCode: StatusCodes.Status201Created);
