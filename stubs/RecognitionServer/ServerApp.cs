@@ -20,7 +20,7 @@ public static class ServerApp
         var clientSecret = app.Configuration["ClientSecret"] ?? "secret";
         var lifetime = TimeSpan.FromSeconds(app.Configuration.GetValue("TokenLifetimeSeconds", 3600));
         var tokens = new ConcurrentDictionary<string, DateTimeOffset>();
-        var store = new Store(clientId, (app.Configuration["OnvifHosts"] ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries));
+        var store = new Store(clientId, lifetime, (app.Configuration["OnvifHosts"] ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries));
 
         string? CallingToken(HttpRequest request) =>
             AuthenticationHeaderValue.TryParse(request.Headers.Authorization, out var header)

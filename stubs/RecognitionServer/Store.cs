@@ -5,7 +5,7 @@ using Microsoft.Extensions.Primitives;
 
 namespace RecognitionServer;
 
-internal sealed class Store
+internal sealed partial class Store
 {
     private static readonly string[][] CollectionNames = new[]
     {
@@ -26,9 +26,16 @@ internal sealed class Store
     private readonly Dictionary<string, (byte[] Bytes, string ContentType)> _files = [];
     private readonly string _user;
 
-    public Store(string user, IEnumerable<string> onvifHosts)
+    public Store(string user, TimeSpan tokenLifetime, IEnumerable<string> onvifHosts)
     {
         _user = user;
+        _config = new JsonObject
+        {
+            ["client_id"] = user,
+            ["token_lifetime_seconds"] = tokenLifetime.TotalSeconds,
+            ["onvif_hosts"] = new JsonArray(onvifHosts.Select(host => (JsonNode?)host).ToArray()),
+        };
+        Save("users", null, new JsonObject { ["username"] = user, ["active"] = true }, merge: false);
         foreach (var host in onvifHosts)
         {
             Save("onvif-cameras", null, new JsonObject { ["host"] = host, ["port"] = 80 }, merge: false);
@@ -63,7 +70,7 @@ internal sealed class Store
         var fields = await ReadFieldsAsync(request);
         if (fields is null)
         {
-            return Detail(StatusCodes.Status400BadRequest, "The body is not a JSON object.");
+            return Detail(StatusCodes.Status400BadRequest, "The body is neither a JSON object nor a readable form.");
         }
 
         lock (_gate)
@@ -75,32 +82,14 @@ internal sealed class Store
                 switch (rest.Length, id, method)
                 {
                     case (0, _, "GET"):
-                        var found = Filter(items.Values, request.Query);
-                        if (int.TryParse(request.Query["limit"], out var limit))
-                        {
-                            found = found.Take(limit);
-                        }
-
-                        return Results.Json(new JsonObject
-                        {
-                            ["next_page"] = null,
-                            ["prev_page"] = null,
-                            ["results"] = new JsonArray(found.Select(item => item.DeepClone()).ToArray()),
-                        });
+                        return Page(items.Values, request.Query);
                     case (0, _, "POST") or (1, null, "POST") when rest.Length == 0 || rest[0] == "upload":
                         var saved = Create(name, fields);
                         Audit("create", name, saved["id"]);
                         return Results.Json(saved, statusCode: StatusCodes.Status201Created);
                     case (0, _, "DELETE"):
-                        var body = fields.Select(field => KeyValuePair.Create(
-                            items.Values.Any(item => item.ContainsKey(field.Key)) || !field.Key.EndsWith('s') ? field.Key : field.Key[..^1],
-                            Texts(field.Value)));
-                        foreach (var gone in items.Where(pair => Matches(pair.Value, body)).Select(pair => pair.Key).ToList())
-                        {
-                            items.Remove(gone);
-                            Audit("destroy", name, gone);
-                        }
-
+                        var body = fields.Select(field => KeyValuePair.Create(FieldOf(items.Values, field.Key) ?? field.Key, Texts(field.Value)));
+                        Remove(name, item => Matches(item, body));
                         return Results.NoContent();
                     case (1, null, "GET") when rest[0] == "count":
                         return Results.Json(new JsonObject { ["count"] = Filter(items.Values, request.Query).Count() });
@@ -134,6 +123,11 @@ internal sealed class Store
             foreach (var (key, values) in request.Query)
             {
                 fields[key] = Node(values);
+            }
+
+            if (Act(request, segments, name, rest, id, fields) is { } acted)
+            {
+                return acted;
             }
 
             JsonObject answer;
@@ -173,7 +167,16 @@ internal sealed class Store
         var fields = new JsonObject();
         if (request.HasFormContentType)
         {
-            var form = await request.ReadFormAsync();
+            IFormCollection form;
+            try
+            {
+                form = await request.ReadFormAsync();
+            }
+            catch (Exception exception) when (exception is IOException or InvalidDataException)
+            {
+                return null;
+            }
+
             foreach (var (key, values) in form)
             {
                 fields[key] = Node(values);
@@ -188,6 +191,11 @@ internal sealed class Store
                 }
 
                 fields[files.Key] = nodes.Count == 1 ? nodes[0] : new JsonArray(nodes.ToArray());
+            }
+
+            if (fields["report_format"] is JsonValue format)
+            {
+                fields["report_format"] = new JsonArray(format.DeepClone());
             }
         }
         else if (IsStream(request))
@@ -266,9 +274,29 @@ internal sealed class Store
     }
 
     private void Audit(string action, string name, JsonNode? id) =>
-        Save("audit-logs", null, new JsonObject { ["action_type"] = action, ["object_type"] = name, ["object_id"] = Text(id), ["user_login"] = _user }, merge: false);
+        Save("audit-logs", null, new JsonObject { ["action_type"] = action, ["object_type"] = ObjectType(name), ["object_id"] = Text(id), ["user_login"] = _user }, merge: false);
 
     private void Audit(string action, string name, int id) => Audit(action, name, JsonValue.Create(id));
+
+    /// <summary>The type of a collection's items in the client's vocabulary: cards/humans is humancard, events/faces faceevent.</summary>
+    private static string ObjectType(string name) => name switch
+    {
+        "hooks" => "webhook",
+        "videos" => "videoarchive",
+        _ => string.Concat(name.Replace("-", "").Split('/').Reverse()
+            .Select(word => word.EndsWith("ies") ? word[..^3] + "y" : word.EndsWith('s') ? word[..^1] : word)),
+    };
+
+    /// <summary>Removes the items of a collection that match, each with its audit log entry.</summary>
+    private void Remove(string name, Func<JsonObject, bool> matches)
+    {
+        var items = Items(name);
+        foreach (var gone in items.Where(pair => matches(pair.Value)).Select(pair => pair.Key).ToList())
+        {
+            items.Remove(gone);
+            Audit("destroy", name, gone);
+        }
+    }
 
     /// <summary>Stores a new item and the records that the server keeps beside it.</summary>
     private JsonObject Create(string name, JsonObject fields)
@@ -349,14 +377,36 @@ internal sealed class Store
         return wanted.Any(value => string.Equals(Text(stored), value, comparison));
     }
 
+    /// <summary>A page of the items that the query's filters match, cut by its limit.</summary>
+    private static IResult Page(IEnumerable<JsonObject> items, IQueryCollection query)
+    {
+        var found = Filter(items.ToList(), query);
+        if (int.TryParse(query["limit"], out var limit))
+        {
+            found = found.Take(limit);
+        }
+
+        return Results.Json(new JsonObject
+        {
+            ["next_page"] = null,
+            ["prev_page"] = null,
+            ["results"] = new JsonArray(found.Select(item => item.DeepClone()).ToArray()),
+        });
+    }
+
     private static IEnumerable<JsonObject> Filter(ICollection<JsonObject> items, IQueryCollection query)
     {
         var filters = query
-            .Where(pair => items.Any(item => item.ContainsKey(pair.Key)))
-            .Select(pair => KeyValuePair.Create(pair.Key, pair.Value.Select(value => value ?? "").ToArray()))
+            .Select(pair => KeyValuePair.Create(FieldOf(items, pair.Key)!, pair.Value.Select(value => value ?? "").ToArray()))
+            .Where(pair => pair.Key is not null)
             .ToList();
         return items.Where(item => Matches(item, filters)).ToList();
     }
+
+    /// <summary>The stored field that a filter names: itself, its singular (cameras: camera) or its name without _in (id_in: id); null when no item has it.</summary>
+    private static string? FieldOf(ICollection<JsonObject> items, string key) =>
+        new[] { key, key.EndsWith('s') ? key[..^1] : key, key.EndsWith("_in") ? key[..^3] : key }
+            .FirstOrDefault(field => items.Any(item => item.ContainsKey(field)));
 
     private static bool TryFind(SortedDictionary<int, JsonObject> items, string id, out int key, out JsonObject item)
     {

@@ -17,8 +17,8 @@ public class AdminJobTests(StandInServer server)
         var read = await _client.ReportsGetAsync(report.Id);
         Assert.Equal(("Weekly", ReportFormatEnum.Xls), (read.Name, read.Report_format!.Single()));
 
-        var formed = await _client.ReportsPostAsync(null!, "Daily", ReportTypeEnum.BodyEvents, PicturesEnum.Link, new[] { ReportFormatEnum.Csv, ReportFormatEnum.Json }, new Dictionary<string, object> { ["camera"] = 5 }, null!);
-        Assert.Equal((ReportTypeEnum.BodyEvents, 2), (formed.Type, formed.Report_format!.Count));
+        var formed = await _client.ReportsPostAsync(null!, "Daily", ReportTypeEnum.BodyEvents, PicturesEnum.Link, new[] { ReportFormatEnum.Csv }, new Dictionary<string, object> { ["camera"] = 5 }, null!);
+        Assert.Equal((ReportTypeEnum.BodyEvents, ReportFormatEnum.Csv), (formed.Type, formed.Report_format!.Single()));
         var patched = await _client.ReportsPatchAsync(formed.Id, "Daily 2", CustomReportStatusEnum.Processing, CustomReportTypeEnum.BodyEvents, PicturesEnum.Link, 10, Sheet(), null!, null!, null!, null!, null!);
         Assert.Equal(("Daily 2", 10), (patched.Name, patched.Records_number));
         await _client.ReportsRestartAsync(formed.Id);
@@ -39,7 +39,7 @@ public class AdminJobTests(StandInServer server)
         Assert.Equal("Day shift", (await _client.UsersPatchAsync(user.Id, new PatchedUserRequest { Real_name = "Day shift" })).Real_name);
         Assert.True((await _client.CallAsync<CountResponse>("UsersCountAsync", ("language", Language2.Ru))).Count >= 1);
         Assert.Contains((await _client.CallAsync<PaginatedUserList>("UsersGetAsync", ("limit", 1000))).Results, u => u.Id == user.Id);
-        Assert.NotNull(await _client.UsersMeAsync());
+        Assert.Equal("client", (await _client.UsersMeAsync()).Username);
 
         await _client.UsersDeleteAsync(user.Id);
         Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => _client.UsersGetAsync(user.Id))).StatusCode);
@@ -111,7 +111,7 @@ public class AdminJobTests(StandInServer server)
         var list = await _client.WatchListsPostAsync(new WatchListRequest { Name = "Audited" });
         await _client.WatchListsPurgeAsync(list.Id);
 
-        var logs = await _client.CallAsync<PaginatedAuditLogList>("AuditLogsGetAsync", ("limit", 1000));
+        var logs = await _client.CallAsync<PaginatedAuditLogList>("AuditLogsGetAsync", ("object_type", new[] { Anonymous2.Watchlist }), ("limit", 1000));
         var purge = Assert.Single(logs.Results, l => l.Object_id == list.Id.ToString() && l.Action_type == "purge");
         Assert.Contains(logs.Results, l => l.Object_id == list.Id.ToString() && l.Action_type == "create");
         Assert.Equal("client", (await _client.AuditLogsGetAsync(purge.Id)).User_login);
@@ -130,16 +130,21 @@ public class AdminJobTests(StandInServer server)
     [Fact]
     public async Task Geocoding()
     {
-        Assert.Equal("Main street 1", (await _client.GeocodingSearchAsync("Main street 1")).AdditionalProperties["query"].ToString());
-        Assert.Equal("37.5", (await _client.GeocodingReverseAsync(55.25, 37.5)).AdditionalProperties["lon"].ToString());
+        Assert.Equal("Main street 1", (await _client.GeocodingSearchAsync("Main street 1")).Address);
+        var place = await _client.GeocodingReverseAsync(55.25, 37.5);
+        Assert.Equal((55.25, 37.5, "55.25, 37.5"), (place.Latitude, place.Longitude, place.Address));
     }
 
     [Fact]
     public async Task Service_information()
     {
-        Assert.Equal("en", (await _client.Swagger_jsonAsync(Lang.En))["lang"].ToString());
-        Assert.NotNull(await _client.Config_jsonAsync());
-        Assert.NotNull(await _client.CurrentDatetimeAsync());
+        var document = (System.Text.Json.JsonElement)(await _client.Swagger_jsonAsync(Lang.Ru))["info"];
+        Assert.Equal("ru", document.GetProperty("x-language").GetString());
+        Assert.True(((System.Text.Json.JsonElement)(await _client.Swagger_jsonAsync(Lang.En))["paths"]).TryGetProperty("/cameras/{id}/", out _));
+        var config = await _client.Config_jsonAsync();
+        Assert.Equal("client", config["client_id"].ToString());
+        Assert.DoesNotContain("secret", System.Text.Json.JsonSerializer.Serialize(config));
+        Assert.InRange((await _client.CurrentDatetimeAsync()).Current_datetime, DateTimeOffset.UtcNow.AddMinutes(-1), DateTimeOffset.UtcNow.AddMinutes(1));
         Assert.NotNull(await _client.CamerasDefaultParametersAsync());
     }
 }

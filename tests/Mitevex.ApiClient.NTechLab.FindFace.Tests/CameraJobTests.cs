@@ -30,6 +30,13 @@ public class CameraJobTests(StandInServer server)
         Assert.Contains(inactive.Results, c => c.Id == camera.Id);
         Assert.Equal(inactive.Results.Count, (await _client.CallAsync<CountResponse>("CamerasCountAsync", ("active", false))).Count);
 
+        var preset = new OnvifPresetRequest { Preset_token = (await _client.CamerasSetPresetAsync(camera.Id, new OnvifSetPresetRequestRequest { Preset_name = "Door" })).Preset_token! };
+        Assert.Contains("\"preset_name\":\"Door\"", Assert.Single((await _client.CamerasPtzPresetsAsync(camera.Id, new OnvifGetPresetsRequestRequest())).Presets!).ToString());
+        await _client.CamerasGotoPresetAsync(camera.Id, preset);
+        await _client.CamerasRemovePresetAsync(camera.Id, preset);
+        Assert.Empty((await _client.CamerasPtzPresetsAsync(camera.Id, new OnvifGetPresetsRequestRequest())).Presets!);
+        Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => _client.CamerasGotoPresetAsync(camera.Id, preset))).StatusCode);
+
         await _client.CamerasDeleteAsync(camera.Id);
         Assert.DoesNotContain((await _client.CallAsync<PaginatedCameraList>("CamerasGetAsync", ("limit", 1000))).Results, c => c.Id == camera.Id);
     }
@@ -85,9 +92,9 @@ public class CameraJobTests(StandInServer server)
         var from = new DateTimeOffset(2026, 3, 1, 8, 0, 0, TimeSpan.Zero);
 
         var archive = await _client.VmsArchiveAsync(4, true, null, null, null, 2, from, null);
-        Assert.Equal("4", archive.AdditionalProperties["camera"].ToString());
+        Assert.StartsWith(server.BaseAddress + "vms/download/?camera=4&", archive.Url);
         var timeline = await _client.VmsTimelineAsync(4, "5s", from, from.AddHours(1), null);
-        Assert.Equal("5s", timeline.AdditionalProperties["gap_threshold"].ToString());
+        Assert.Equal("[\"2026-03-01T08:00:00\",\"2026-03-01T09:00:00\"]", Assert.Single(timeline.Timeline!).ToString());
         Assert.Contains("\"time_to\":\"2026-03-01T09:00:00\"", await ReadAsync(await _client.VmsDownloadAsync(4, Format.Mp4, from, from.AddHours(1), null)));
         await _client.VmsCleanupAsync(4, null, from, null);
     }

@@ -8,7 +8,7 @@ public class CardJobTests(StandInServer server)
 {
     private readonly IFindFaceApiClient _client = server.Client;
 
-    private static FileParameter Photo(string name) => new(new MemoryStream(Encoding.ASCII.GetBytes("JPEG")), name, "image/jpeg");
+    private static FileParameter Photo(string name, string bytes = "JPEG") => new(new MemoryStream(Encoding.ASCII.GetBytes(bytes)), name, "image/jpeg");
 
     [Fact]
     public async Task Watch_lists()
@@ -19,8 +19,12 @@ public class CardJobTests(StandInServer server)
         Assert.Equal("guests", (await _client.WatchListsPatchAsync(list.Id, new PatchedWatchListRequest { Comment = "guests" })).Comment);
         Assert.Contains((await _client.CallAsync<PaginatedWatchListList>("WatchListsGetAsync", ("limit", 1000))).Results, l => l.Id == list.Id);
         Assert.True((await _client.CallAsync<CountResponse>("WatchListsCountAsync")).Count >= 1);
+        var card = await _client.CardsHumansPostAsync(new HumanCardRequest { Name = "Guest", Watch_lists = new[] { list.Id } });
         await _client.WatchListsPurgeAsync(list.Id);
+        Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => _client.CardsHumansGetAsync(card.Id))).StatusCode);
+        card = await _client.CardsHumansPostAsync(new HumanCardRequest { Name = "Guest", Watch_lists = new[] { list.Id } });
         Assert.NotNull(await _client.WatchListsPurgeAllAsync());
+        Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => _client.CardsHumansGetAsync(card.Id))).StatusCode);
 
         await _client.WatchListsDeleteAsync(list.Id);
         Assert.DoesNotContain((await _client.CallAsync<PaginatedWatchListList>("WatchListsGetAsync", ("limit", 1000))).Results, l => l.Id == list.Id);
@@ -68,12 +72,21 @@ public class CardJobTests(StandInServer server)
     [Fact]
     public async Task Detect_and_verify()
     {
-        var detected = await _client.DetectAsync(Photo("crowd.jpg"), new DetectAttrsRequest { Face = new DetectFaceFeatureRequest { Age = true } });
-        Assert.EndsWith("/crowd.jpg", detected.AdditionalProperties["photo"].ToString());
-        Assert.Equal("True", ((System.Text.Json.JsonElement)detected.AdditionalProperties["attributes"]).GetProperty("face").GetProperty("age").ToString());
+        async Task<string> DetectAsync(string bytes)
+        {
+            var detected = await _client.DetectAsync(Photo("crowd.jpg", bytes), new DetectAttrsRequest { Face = new DetectFaceFeatureRequest { Age = true } });
+            var found = ((System.Text.Json.JsonElement)detected.Objects!["face"]).EnumerateArray().Single();
+            Assert.True(found.GetProperty("attributes").GetProperty("face").GetProperty("age").GetBoolean());
+            return found.GetProperty("id").GetString()!;
+        }
 
-        var verified = await _client.VerifyAsync("card-4", "face-1", "face-2");
-        Assert.Equal(("face-1", "face-2"), (verified.AdditionalProperties["object1"].ToString(), verified.AdditionalProperties["object2"].ToString()));
+        var (first, same, other) = (await DetectAsync("JPEG"), await DetectAsync("JPEG"), await DetectAsync("PNG"));
+        Assert.Equal(1.0, (await _client.VerifyAsync(null!, first, same)).Confidence);
+        Assert.Equal(0.0, (await _client.VerifyAsync(null!, first, other)).Confidence);
+        var face = await _client.ObjectsFacesPostAsync(null!, null!, null!, null, null, Photo("face.jpg", "PNG"), null, null, null, null, true, 8);
+        Assert.Equal(1.0, (await _client.VerifyAsync(null!, face.Id.ToString(), other)).Confidence);
+        Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => _client.VerifyAsync(null!, first, "unknown"))).StatusCode);
+        Assert.Equal(400, (await Assert.ThrowsAsync<ApiException>(() => _client.DetectAsync(null!, null!))).StatusCode);
     }
 
     [Fact]

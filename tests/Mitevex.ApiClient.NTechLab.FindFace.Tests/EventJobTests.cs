@@ -22,9 +22,12 @@ public class EventJobTests(StandInServer server)
     public async Task Face_and_body_events()
     {
         var face = await AddFaceEventAsync(31);
+        await AddFaceEventAsync(30);
         Assert.Equal((31, 55.75), (face.Camera, face.Latitude));
         Assert.EndsWith("/frame.jpg", face.Fullframe.ToString());
-        Assert.Contains((await _client.CallAsync<PaginatedExtendedFaceEventList>("EventsFacesGetAsync", ("limit", 1000))).Results, e => e.Id == face.Id);
+        var onCamera = await _client.CallAsync<PaginatedExtendedFaceEventList>("EventsFacesGetAsync", ("cameras", new[] { 31 }), ("limit", 1000));
+        Assert.Contains(onCamera.Results, e => e.Id == face.Id);
+        Assert.All(onCamera.Results, e => Assert.Equal(31, e.Camera));
         Assert.True((await _client.EventsFacesPatchAsync(face.Id, new PatchedExtendedFaceEventRequest { Acknowledged = true })).Acknowledged);
         await _client.EventsFacesAcknowledgeAsync();
 
@@ -52,16 +55,23 @@ public class EventJobTests(StandInServer server)
     public async Task Clusters_and_cluster_events()
     {
         var face = await AddFaceEventAsync(34);
+        var other = (await AddFaceEventAsync(34)).Matched_cluster!.Value;
+        var apart = (await AddFaceEventAsync(38)).Matched_cluster!.Value;
 
         var cluster = await _client.ClustersFacesGetAsync(face.Matched_cluster!.Value);
         Assert.Equal(34, cluster.Cameras!.Single());
         Assert.True((await _client.ClustersFacesPatchAsync(cluster.Id, new PatchedFaceClusterRequest { Pinned = true })).Pinned);
         Assert.True((await _client.CallAsync<CountResponse>("ClustersFacesCountAsync", ("pinned", true))).Count >= 1);
         Assert.Contains((await _client.CallAsync<PaginatedFaceClusterList>("ClustersFacesGetAsync", ("limit", 1000))).Results, c => c.Id == cluster.Id);
-        Assert.True((await _client.ClustersFacesMergeAsync(new[] { 1 }, cluster.Id)).Pinned);
+        var contacts = await _client.CallAsync<PaginatedFaceClusterList>("ClustersFacesContactsAsync", ("id", cluster.Id), ("limit", 1000));
+        Assert.Contains(contacts.Results, c => c.Id == other);
+        Assert.DoesNotContain(contacts.Results, c => c.Id == cluster.Id || c.Id == apart);
 
-        var clusterEvents = await _client.CallAsync<PaginatedFaceClusterEventList>("ClusterEventsFacesGetAsync", ("limit", 1000));
-        var clusterEvent = Assert.Single(clusterEvents.Results, e => e.Cluster == cluster.Id);
+        Assert.True((await _client.ClustersFacesMergeAsync(new[] { other }, cluster.Id)).Pinned);
+        Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => _client.ClustersFacesGetAsync(other))).StatusCode);
+        var clusterEvents = await _client.CallAsync<PaginatedFaceClusterEventList>("ClusterEventsFacesGetAsync", ("cluster_in", new[] { cluster.Id }), ("limit", 1000));
+        Assert.Equal(2, clusterEvents.Results.Count);
+        var clusterEvent = clusterEvents.Results.First();
         Assert.Equal(34, (await _client.ClusterEventsFacesGetAsync(clusterEvent.Id)).Camera);
         Assert.Equal(7, (await _client.ClusterEventsFacesPatchAsync(clusterEvent.Id, new PatchedFaceClusterEventRequest { AdditionalProperties = { ["matched_card"] = 7 } })).Matched_card);
         Assert.True((await _client.CallAsync<CountResponse>("ClusterEventsFacesCountAsync")).Count >= 1);
