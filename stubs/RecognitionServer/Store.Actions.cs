@@ -11,17 +11,14 @@ internal sealed partial class Store
     private readonly JsonObject _config;
     private readonly Dictionary<string, string> _detections = [];
 
-    /// <summary>Answers an action route, or changes what it changes and returns null for the ordinary answer.</summary>
-    private IResult? Act(HttpRequest request, string[] segments, string? name, string[] rest, string? id, JsonObject fields)
+    /// <summary>
+    /// Answers an action route, or changes what it changes and returns null for the ordinary answer.
+    /// An action on an item (name/{id}/action/) comes with the item and its key.
+    /// </summary>
+    private IResult? Act(HttpRequest request, string[] segments, string? name, string[] rest, string? id, int key, JsonObject item, JsonObject fields)
     {
-        var item = new JsonObject();
-        var key = 0;
-        if (name is not null && id is not null && !TryFind(Items(name), id, out key, out item))
-        {
-            return NotFound();
-        }
-
-        switch (id is not null && rest.Length == 2 ? name : null, id is not null && rest.Length == 2 ? rest[1] : string.Join('/', segments))
+        var onItem = id is not null && rest.Length == 2;
+        switch (onItem ? name : null, onItem ? rest[1] : string.Join('/', segments))
         {
             case (null, "current-datetime"):
                 return Results.Json(new JsonObject { ["current_datetime"] = DateTimeOffset.UtcNow.ToString("o") });

@@ -125,7 +125,14 @@ internal sealed partial class Store
                 fields[key] = Node(values);
             }
 
-            if (Act(request, segments, name, rest, id, fields) is { } acted)
+            var target = new JsonObject();
+            var targetKey = 0;
+            if (name is not null && id is not null && !TryFind(Items(name), id, out targetKey, out target))
+            {
+                return NotFound();
+            }
+
+            if (Act(request, segments, name, rest, id, targetKey, target, fields) is { } acted)
             {
                 return acted;
             }
@@ -133,18 +140,13 @@ internal sealed partial class Store
             JsonObject answer;
             if (name is not null && id is not null)
             {
-                if (!TryFind(Items(name), id, out var key, out var item))
-                {
-                    return NotFound();
-                }
-
                 if (method != "GET")
                 {
-                    Merge(item, changes);
-                    Audit(rest[^1], name, key);
+                    Merge(target, changes);
+                    Audit(rest[^1], name, targetKey);
                 }
 
-                answer = Merge((JsonObject)item.DeepClone(), fields);
+                answer = Merge((JsonObject)target.DeepClone(), fields);
             }
             else
             {
