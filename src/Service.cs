@@ -90,9 +90,9 @@ public class Report : ExtensibleModel
     [Required]
     public string Name { get; set; } = default!;
 
+    /// <summary>The status of either a scheduled report (<see cref="ReportStatusEnum"/>) or an uploaded one (<see cref="CustomReportStatusEnum"/>), as the server answers it.</summary>
     [JsonPropertyName("status")]
-    [JsonConverter(typeof(JsonStringEnumConverter<ReportStatusEnum>))]
-    public ReportStatusEnum? Status { get; set; }
+    public string? Status { get; set; }
 
     [JsonPropertyName("type")]
     [JsonConverter(typeof(JsonStringEnumConverter<ReportTypeEnum>))]

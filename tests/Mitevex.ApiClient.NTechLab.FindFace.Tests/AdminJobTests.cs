@@ -22,9 +22,10 @@ public class AdminJobTests(StandInServer server)
         var patched = await _client.ReportsPatchAsync(formed.Id, "Daily 2", CustomReportStatusEnum.Processing, CustomReportTypeEnum.BodyEvents, PicturesEnum.Link, 10, Sheet(), null!, null!, null!, null!, null!);
         Assert.Equal(("Daily 2", 10), (patched.Name, patched.Records_number));
         await _client.ReportsRestartAsync(formed.Id);
-        var uploaded = await _client.ReportsUploadAsync("Imported", CustomReportStatusEnum.Processing, CustomReportTypeEnum.FaceEvents, PicturesEnum.Thumbnail, 3, null!, null!, Sheet(), null!, null!, null!);
+        var uploaded = await _client.ReportsUploadAsync("Imported", CustomReportStatusEnum.Uploaded, CustomReportTypeEnum.FaceEvents, PicturesEnum.Thumbnail, 3, null!, null!, Sheet(), null!, null!, null!);
         Assert.EndsWith("/report.csv", uploaded.Report_file_csv!.ToString());
-        Assert.Contains((await _client.CallAsync<PaginatedReportList>("ReportsGetAsync", ("limit", 1000))).Results, r => r.Name == "Imported");
+        Assert.Equal("uploaded", uploaded.Status);
+        Assert.Contains((await _client.CallAsync<PaginatedReportList>("ReportsGetAsync", ("limit", 1000))).Results, r => r.Name == "Imported" && r.Status == "uploaded");
 
         await _client.ReportsDeleteAsync(formed.Id);
         Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => _client.ReportsGetAsync(formed.Id))).StatusCode);
