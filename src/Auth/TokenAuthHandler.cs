@@ -37,16 +37,16 @@ internal sealed class TokenAuthHandler<TClient> : DelegatingHandler
 
             request.Headers.Authorization = null;
 
+            // The first response is disposed before the new token is fetched, so a failed or
+            // cancelled fetch does not leave it open; only the retry's response is returned.
+            response.Dispose();
+
             var newToken = await _tokenProvider
                 .GetTokenAsync(cancellationToken)
                 .ConfigureAwait(false);
 
             request.Headers.Authorization =
                 new AuthenticationHeaderValue("Token", newToken);
-
-            // The first response is disposed only after the new token is obtained, and only the
-            // retry's response is returned.
-            response.Dispose();
 
             return await base
                 .SendAsync(request, cancellationToken)

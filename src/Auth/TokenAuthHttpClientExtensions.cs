@@ -26,12 +26,11 @@ internal static class TokenAuthHttpClientExtensions
         // request.
         options.Validate();
 
-        // Options are registered as a singleton so the token provider resolves the same instance.
         services.AddSingleton(options);
         
         // One provider per client type, so all requests of that client share one cached token and
-        // one refresh lock.
-        services.TryAddSingleton<TokenProvider<TClient>>();
+        // one refresh lock; it is handed this client's options, not the last ones registered.
+        services.TryAddSingleton(sp => new TokenProvider<TClient>(sp.GetRequiredService<IHttpClientFactory>(), options));
         services.TryAddTransient<TokenAuthHandler<TClient>>();
 
         // The auth client gets only the scheme, host and port of TokenUrl; the path and query go

@@ -27,10 +27,11 @@ internal sealed class TokenProvider<TClient>
     public async ValueTask<string> GetTokenAsync(CancellationToken cancellationToken)
     {
         // Lock-free fast path; a refresh is needed only when the token is missing or about to
-        // expire.
-        if (HasValidToken())
+        // expire. The token is read once, as Invalidate may clear it at any time.
+        var token = _token;
+        if (HasValidToken() && token is not null)
         {
-            return _token!;
+            return token;
         }
 
         await _refreshLock.WaitAsync(cancellationToken).ConfigureAwait(false);

@@ -4,6 +4,7 @@ using System.Text.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Mitevex.ApiClient.Abstractions.Models;
 using Mitevex.ApiClient.NTechLab.FindFace.Auth;
+using Mitevex.ApiClient.NTechLab.FindFace.Extensions;
 
 namespace Mitevex.ApiClient.NTechLab.FindFace.Tests;
 
@@ -21,7 +22,7 @@ public class TokenAuthTests
     private static (int, string) Login(string token) =>
         (200, $$"""{"token":"{{token}}","token_expiration_datetime":"{{DateTimeOffset.UtcNow.AddHours(1):O}}"}""");
 
-    private static ProbeClient Resolve(LocalListener listener, string secret = "secret", TimeSpan? refreshBefore = null)
+    private static ProbeClient Resolve(LocalListener listener, string secret = "secret", TimeSpan? refreshBefore = null, Action<IServiceCollection>? alsoRegister = null)
     {
         var services = new ServiceCollection();
         services.AddTokenAuthenticatedApiClient<ProbeClient, ProbeClient>(options =>
@@ -38,6 +39,7 @@ public class TokenAuthTests
                 options.RefreshBeforeExpiration = value;
             }
         });
+        alsoRegister?.Invoke(services);
         return services.BuildServiceProvider().GetRequiredService<ProbeClient>();
     }
 
@@ -56,6 +58,24 @@ public class TokenAuthTests
         Assert.Equal("Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("client:secret")), login.Authorization);
         Assert.True(Guid.TryParse(JsonDocument.Parse(login.Body).RootElement.GetProperty("uuid").GetString(), out _));
         Assert.All(listener.Requests.Where(r => r.PathAndQuery != LoginPath), r => Assert.Equal("Token t1", r.Authorization));
+    }
+
+    [Fact]
+    public async Task Each_client_type_logs_in_with_its_own_options_when_another_is_registered_after_it()
+    {
+        using var listener = new LocalListener(r => r.PathAndQuery == LoginPath ? Login("t1") : (200, "{}"));
+        var client = Resolve(listener, alsoRegister: services => services.AddFindFaceClient(new ResolvedApiClientConfiguration
+        {
+            BaseAddress = listener.BaseAddress,
+            TokenUrl = new Uri(listener.BaseAddress, "/other/login/"),
+            ClientId = "other",
+            ClientSecret = "other",
+        }));
+
+        await client.Http.GetAsync("cameras/");
+
+        var login = Assert.Single(listener.Requests, r => r.PathAndQuery != "/cameras/");
+        Assert.Equal((LoginPath, "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("client:secret"))), (login.PathAndQuery, login.Authorization));
     }
 
     [Fact]
