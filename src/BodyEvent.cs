@@ -60,7 +60,7 @@ public class BodyEvent
 
     [JsonPropertyName("acknowledged_date")]
     [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-    public System.DateTimeOffset Acknowledged_date { get; set; } = default!;
+    public System.DateTimeOffset? Acknowledged_date { get; set; } = default!;
 
     [JsonPropertyName("acknowledged_by")]
     public int? Acknowledged_by { get; set; } = default!;

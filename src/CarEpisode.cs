@@ -20,7 +20,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace {
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("closed_date")]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-        public System.DateTimeOffset Closed_date { get; set; }
+        public System.DateTimeOffset? Closed_date { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("open")]
         public bool Open { get; set; } = true;
@@ -36,10 +36,10 @@ namespace Mitevex.ApiClient.NTechLab.FindFace {
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("acknowledged_date")]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-        public System.DateTimeOffset Acknowledged_date { get; set; }
+        public System.DateTimeOffset? Acknowledged_date { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("acknowledged_by")]
-        public int Acknowledged_by { get; set; }
+        public int? Acknowledged_by { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("acknowledged_reaction")]
         [System.ComponentModel.DataAnnotations.StringLength(32)]

@@ -36,7 +36,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
         
         [System.Text.Json.Serialization.JsonPropertyName("closed_date")]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-        public System.DateTimeOffset Closed_date { get; set; }
+        public System.DateTimeOffset? Closed_date { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("events_count")]
         public int Events_count { get; set; }
@@ -49,10 +49,10 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
 
         [System.Text.Json.Serialization.JsonPropertyName("acknowledged_date")]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-        public System.DateTimeOffset Acknowledged_date { get; set; }
+        public System.DateTimeOffset? Acknowledged_date { get; set; }
         
         [System.Text.Json.Serialization.JsonPropertyName("acknowledged_by")]
-        public int Acknowledged_by { get; set; }
+        public int? Acknowledged_by { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("acknowledged_reaction")]
         [System.ComponentModel.DataAnnotations.StringLength(32)]

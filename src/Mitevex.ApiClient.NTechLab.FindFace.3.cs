@@ -185,7 +185,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("acknowledged_date")]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-        public System.DateTimeOffset Acknowledged_date { get; set; }
+        public System.DateTimeOffset? Acknowledged_date { get; set; }
 
         /// <summary>
         /// Event acknowledgement user ID.

@@ -319,17 +319,19 @@ internal sealed partial class Store
         return item;
     }
 
-    /// <summary>Stores an event with the episode, cluster, cluster event, clusterization job, track and notification it opens.</summary>
+    /// <summary>Stores an event with the episode, cluster, cluster event, clusterization job, track and notification it opens.
+    /// The event and the open episode are not acknowledged, and the episode is not closed: those dates are null.</summary>
     private JsonObject AddEvent(string name, JsonObject fields)
     {
         var kind = name.Split('/')[1];
         var camera = fields["camera"]?.DeepClone();
-        var episode = Save("episodes/humans", null, new JsonObject { ["cameras"] = new JsonArray(camera), ["events_count"] = 1, ["open"] = true }, merge: false)["id"]!;
+        var episode = Save("episodes/humans", null, new JsonObject { ["cameras"] = new JsonArray(camera), ["events_count"] = 1, ["open"] = true, ["closed_date"] = null, ["acknowledged_date"] = null, ["acknowledged_by"] = null }, merge: false)["id"]!;
         var cluster = Save($"clusters/{kind}", null, new JsonObject { ["cameras"] = new JsonArray(camera?.DeepClone()), ["episodes"] = new JsonArray(episode.DeepClone()), ["events_count"] = 1 }, merge: false)["id"]!;
         Save($"cluster-events/{kind}", null, new JsonObject { ["cluster"] = cluster.DeepClone(), ["camera"] = camera?.DeepClone(), ["episode"] = episode.DeepClone() }, merge: false);
         Save("clusterization-jobs", null, new JsonObject { ["cluster"] = cluster.DeepClone() }, merge: false);
         fields["episode"] = episode.DeepClone();
         fields["matched_cluster"] = cluster.DeepClone();
+        fields["acknowledged_date"] = null;
         var item = Save(name, null, fields, merge: false);
         Save("tracks", null, new JsonObject { ["event_id"] = item["id"]!.DeepClone() }, merge: false);
         Save("notifications", null, new JsonObject { ["event_id"] = item["id"]!.DeepClone(), ["active"] = true }, merge: false);

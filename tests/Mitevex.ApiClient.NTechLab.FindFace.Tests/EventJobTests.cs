@@ -24,6 +24,7 @@ public class EventJobTests(StandInServer server)
         var face = await AddFaceEventAsync(31);
         await AddFaceEventAsync(30);
         Assert.Equal((31, 55.75), (face.Camera, face.Latitude));
+        Assert.Null(face.Acknowledged_date);
         Assert.EndsWith("/frame.jpg", face.Fullframe.ToString());
         var onCamera = await _client.CallAsync<PaginatedExtendedFaceEventList>("EventsFacesGetAsync", ("cameras", new[] { 31 }), ("limit", 1000));
         Assert.Contains(onCamera.Results, e => e.Id == face.Id);
@@ -34,6 +35,7 @@ public class EventJobTests(StandInServer server)
         var created = await _client.EventsBodiesAddAsync("detector", Frame(), 32, null, null, new[] { 0, 0, 10, 10 }, null, null, null);
         var body = await _client.EventsBodiesGetAsync(((JsonElement)created.Events!.Single()).GetProperty("id").GetString()!);
         Assert.Equal(32, body.Camera);
+        Assert.Null(body.Acknowledged_date);
         Assert.Contains((await _client.CallAsync<PaginatedBodyEventList>("EventsBodiesGetAsync", ("limit", 1000))).Results, e => e.Id == body.Id);
         Assert.Equal("seen", (await _client.EventsBodiesPatchAsync(body.Id, new PatchedBodyEventRequest { Acknowledged_reaction = "seen" })).Acknowledged_reaction);
         await _client.EventsBodiesAcknowledgeAsync();
@@ -46,6 +48,9 @@ public class EventJobTests(StandInServer server)
 
         var episode = await _client.EpisodesHumansGetAsync(face.Episode!.Value);
         Assert.Equal(33, episode.Cameras.Single());
+        Assert.Null(episode.Closed_date);
+        Assert.Null(episode.Acknowledged_date);
+        Assert.Null(episode.Acknowledged_by);
         Assert.Contains((await _client.CallAsync<PaginatedHumanEpisodeList>("EpisodesHumansGetAsync", ("limit", 1000))).Results, e => e.Id == episode.Id);
         Assert.True((await _client.EpisodesHumansPatchAsync(episode.Id, new PatchedHumanEpisodeRequest { Acknowledged = true })).Acknowledged);
         Assert.True((await _client.CallAsync<CountResponse>("EpisodesHumansCountAsync", ("acknowledged", true))).Count >= 1);
