@@ -85,7 +85,7 @@ internal sealed class TokenProvider<TClient>
 
             if (!root.TryGetProperty(
                     TokenAuthClientOptions.TokenExpiresPropertyName,
-                    out var expiresInElement))
+                    out var expirationElement))
             {
                 throw new InvalidOperationException(
                     $"В ответе аутентификации нет '{TokenAuthClientOptions.TokenExpiresPropertyName}'.");
@@ -101,7 +101,7 @@ internal sealed class TokenProvider<TClient>
                     "Токен null или пуст");
             }
 
-            _expiresAtUtc = ParseExpiry(expiresInElement);
+            _expiresAtUtc = ParseExpiry(expirationElement);
 
             return _token!;
         }
@@ -140,6 +140,6 @@ internal sealed class TokenProvider<TClient>
                 $"Не удалось распарсить дату истечения токена: '{value}'. Ожидался формат ISO 8601");
         }
         
-        return (expiresAt.ToUniversalTime());
+        return expiresAt.ToUniversalTime();
     }
 }

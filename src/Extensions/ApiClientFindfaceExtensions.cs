@@ -16,8 +16,8 @@ public static class ApiClientFindfaceExtensions
 
         services.AddTokenAuthenticatedApiClient<IFindFaceApiClient, FindFaceApiClient>(options =>
         {
-            options.ClientName = "ntechlab-findface";
-            options.AuthClientName = "ntechlab-findface-auth";
+            options.ClientName = Constants.HttpClientName;
+            options.AuthClientName = Constants.AuthHttpClientName;
             options.ClientConfiguration = clientConfiguration;
         }, null);
 
