@@ -35,8 +35,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
                     // The body is serialized into a byte array up front with the client's
                     // JsonSerializerSettings. ByteArrayContent then knows the exact length, so
                     // Content-Length is sent instead of chunked transfer.
-                    var json_ = global::System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(body, JsonSerializerSettings);
-                    var content_ = new global::System.Net.Http.ByteArrayContent(json_);
+                    var content_ = new global::System.Net.Http.ByteArrayContent(global::System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(body, JsonSerializerSettings));
                     content_.Headers.ContentType = global::System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
                     request_.Content = content_;
                     request_.Method = new global::System.Net.Http.HttpMethod("PUT");
@@ -147,8 +146,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
                 {
                     // Unlike PUT, there is no null check here. A null body is serialized by
                     // System.Text.Json as the literal null and sent as the request body.
-                    var json_ = global::System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(body, JsonSerializerSettings);
-                    var content_ = new global::System.Net.Http.ByteArrayContent(json_);
+                    var content_ = new global::System.Net.Http.ByteArrayContent(global::System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(body, JsonSerializerSettings));
                     content_.Headers.ContentType = global::System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
                     request_.Content = content_;
                     request_.Method = new global::System.Net.Http.HttpMethod("PATCH");

@@ -77,7 +77,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
                     // these serializer settings write, including any written as null, becomes part
                     // of the patch.
                     request_.Content = new System.Net.Http.ByteArrayContent(JsonSerializer.SerializeToUtf8Bytes(body, typeof(Mitevex.ApiClient.NTechLab.FindFace.PatchedHumanEpisodeRequest), JsonSerializerSettings));
-                    ((System.Net.Http.ByteArrayContent)request_.Content).Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
+                    request_.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
                     // The method is built from its name, so the request is sent with the verb
                     // PATCH exactly.
                     request_.Method = new System.Net.Http.HttpMethod("PATCH");
@@ -130,7 +130,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
                             // The error body is read as plain text for the exception. If the
                             // response has no content, the text is null rather than empty.
                             var responseText_ = ( response_.Content == null ) ? null : await ReadAsStringAsync(response_.Content, cancellationToken).ConfigureAwait(false);
-                            throw new Mitevex.ApiClient.NTechLab.FindFace.ApiException("The HTTP status code of the response was not expected (" + (int)status_ + ").", status_, responseText_, headers_, null);
+                            throw new Mitevex.ApiClient.NTechLab.FindFace.ApiException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseText_, headers_, null);
                         }
                     }
                     finally

@@ -390,8 +390,8 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
 
                         // Only exactly 200 counts as success. Any other status, including other
                         // 2xx codes such as 204, takes the error branch.
-                        var status_ = ((int)response_.StatusCode).ToString();
-                        if (status_ == "200")
+                        var status_ = (int)response_.StatusCode;
+                        if (status_ == 200)
                         {
                             // The body is read and deserialized before the finally disposes the
                             // response.
@@ -400,7 +400,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
                             // text is kept in the exception so the reply can be inspected.
                             if (objectResponse_.Object == null)
                             {
-                                throw new ApiException("Response was null which was not expected.", (int)response_.StatusCode, objectResponse_.Text, headers_, null);
+                                throw new ApiException("Response was null which was not expected.", status_, objectResponse_.Text, headers_, null);
                             }
                             return objectResponse_.Object;
                         }
@@ -410,7 +410,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
                             // body is read as a string so the exception holds what the server
                             // sent.
                             var responseText_ = response_.Content == null ? null : await ReadAsStringAsync(response_.Content, cancellationToken).ConfigureAwait(false);
-                            throw new ApiException("The HTTP status code of the response was not expected (" + (int)response_.StatusCode + ").", (int)response_.StatusCode, responseText_, headers_, null);
+                            throw new ApiException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseText_, headers_, null);
                         }
                     }
                     finally

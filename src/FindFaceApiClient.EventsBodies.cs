@@ -544,8 +544,8 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
                         }
                     }
                     // Every pair written above ends in '&', so dropping the last character removes
-                    // that trailing separator. When no filter was set, it removes the '?' from
-                    // line 39 instead. With only acknowledged set,
+                    // that trailing separator. When no filter was set, it removes the '?' written
+                    // above instead. With only acknowledged set,
                     // "events/bodies/?acknowledged=true&" becomes
                     // "events/bodies/?acknowledged=true". With nothing set, "events/bodies/?"
                     // becomes "events/bodies/". Any new parameter block must also end with '&', or

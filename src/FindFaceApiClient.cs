@@ -27,7 +27,7 @@ public partial class FindFaceApiClient : IFindFaceApiClient
                 urlBuilder_.Append("cards/humans/");
                 // An id of 42 gives "cards/humans/42/". The trailing slash added below is part of
                 // the route that is sent.
-                urlBuilder_.Append(global::System.Uri.EscapeDataString(ConvertToString(id, global::System.Globalization.CultureInfo.InvariantCulture) ?? ""));
+                urlBuilder_.Append(global::System.Uri.EscapeDataString(ConvertToString(id, global::System.Globalization.CultureInfo.InvariantCulture)));
                 urlBuilder_
                     .Append('/')
                     ;
@@ -141,7 +141,7 @@ public partial class FindFaceApiClient : IFindFaceApiClient
                 request_.Headers.Accept.Add(global::System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
                 var urlBuilder_ = new global::System.Text.StringBuilder();
                 urlBuilder_.Append("cards/humans/");
-                urlBuilder_.Append(global::System.Uri.EscapeDataString(ConvertToString(id, global::System.Globalization.CultureInfo.InvariantCulture) ?? ""));
+                urlBuilder_.Append(global::System.Uri.EscapeDataString(ConvertToString(id, global::System.Globalization.CultureInfo.InvariantCulture)));
                 urlBuilder_
                     .Append('/')
                     ;
@@ -230,7 +230,7 @@ public partial class FindFaceApiClient : IFindFaceApiClient
                 request_.Method = new global::System.Net.Http.HttpMethod("DELETE");
                 var urlBuilder_ = new global::System.Text.StringBuilder();
                 urlBuilder_.Append("cards/humans/");
-                urlBuilder_.Append(global::System.Uri.EscapeDataString(ConvertToString(id, global::System.Globalization.CultureInfo.InvariantCulture) ?? ""));
+                urlBuilder_.Append(global::System.Uri.EscapeDataString(ConvertToString(id, global::System.Globalization.CultureInfo.InvariantCulture)));
                 urlBuilder_
                     .Append('/')
                     ;

@@ -32,13 +32,13 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("name")]
         [System.ComponentModel.DataAnnotations.StringLength(256)]
-        public string Name { get; set; } = (string)default!;
+        public string Name { get; set; } = default!;
     
         /// <summary>
         /// URL of the video file
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("url")]
-        public string Url { get; set; } = (string)default!;
+        public string Url { get; set; } = default!;
     
         /// <summary>
         /// Camera identifier, null for NTL video archives
@@ -63,7 +63,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
         /// Backend URL to load frames from
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("router_url")]
-        public string Router_url { get; set; } = (string)default!;
+        public string Router_url { get; set; } = default!;
     
         /// <summary>
         /// A screenshot url
@@ -162,7 +162,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
         /// </summary>
         [System.Text.Json.Serialization.JsonPropertyName("error")]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-        public string Error { get; set; } = (string)default!;
+        public string Error { get; set; } = default!;
     
         [System.Text.Json.Serialization.JsonPropertyName("prio")]
         [System.ComponentModel.DataAnnotations.Range(-1000000D, 1000000D)]
