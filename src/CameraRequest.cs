@@ -14,8 +14,8 @@ namespace Mitevex.ApiClient.NTechLab.FindFace {
 public class CameraRequest 
 {
     /// <summary>
-    /// Request counterpart of Camera without server-set fields such as id, dates, health status and
-    /// screenshot.
+    /// Backing field for AdditionalProperties; stays null until first read or
+    /// assignment.
     /// </summary>
     private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
 

@@ -75,7 +75,7 @@ namespace Mitevex.ApiClient.NTechLab.FindFace
         [global::System.Text.Json.Serialization.JsonExtensionData]
         public global::System.Collections.Generic.IDictionary<string, object> AdditionalProperties
         {
-            // Created lazily on first read, so the getter never returns null unless null was set
+            // Created lazily on first read, so the getter never returns null, even after null was set
             // explicitly.
             get { return _additionalProperties ?? (_additionalProperties = new global::System.Collections.Generic.Dictionary<string, object>()); }
             set { _additionalProperties = value; }
